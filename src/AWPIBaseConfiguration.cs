@@ -1,0 +1,6 @@
+namespace SelvoVan.AWPIConfiguration.AWPIBaseConfiguration
+{
+    public class AWPIBaseConfiguration
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace SelvoVan.AWPIConfiguration.AWPIBaseConfiguration
+{
+    public class TestResultsEventArgs : EventArgs
+    {
+    }
+}
